@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Square
+{
+    public enum SQUAREMODES
+    {
+        NORMAL,
+        LIFEWARS
+    }
+}
