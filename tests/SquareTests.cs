@@ -69,6 +69,7 @@ namespace Tests
 		[Theory]
 		[InlineData(typeof(StraightSquare), 50, true, 50)]
 		[InlineData(typeof(StraightSquare), 0, true, 100)]
+		[InlineData(typeof(StraightSquare), 50, false, 100)]
 		[InlineData(typeof(NestSquare), 30, true, 50)]
 		public void ThePheromoneBarRisesToThePathPheromone(Type kind, int pathPheromone, bool drawPheromones, int top)
 		{

@@ -64,7 +64,7 @@ namespace Square
 			if (this.CritterIsAnt == true)
 			{
 				// if there is a pathPheromone draw a small bar.
-				if (this.PathPheromone > 0)
+				if (this.DrawPheromones == true && this.PathPheromone > 0)
 				{
 					double height = (double)this.Height;
 					double mPathPheromone = (double)this.MaxPathPheromone;
