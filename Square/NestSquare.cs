@@ -92,10 +92,8 @@ namespace Square
 				// if there is a pathPheromone draw a small bar.
 				if (this.DrawPheromones == true && this.PathPheromone > 0)
 				{
-					double height = (double)this.Height;
-					double mPathPheromone = (double)this.MaxPathPheromone;
-					double cPathPheromone = (double)this.PathPheromone;
-					g.DrawLine(this.PathPheromonePen, 1, (int)height, 1, (int)(height-(height/mPathPheromone)*cPathPheromone));
+					double height = this.Height;
+					g.DrawLine(this.PathPheromonePen, 1, (int)height, 1, (int)(height-(height/this.MaxPathPheromone)*this.PathPheromone));
 				}
 
                 if (this.DrawAnt == true)Ant.DrawTheAnt(g, this.Width, this.Height);
