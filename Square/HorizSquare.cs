@@ -52,8 +52,8 @@ namespace Square
 
 			// Define rectangle and draw.
 			int centerH = this.Height / 2;
-			Rectangle r2 = new Rectangle(0, centerH / 2, this.Width, centerH);
-			g.FillRectangle(this.PathBrush, r2);
+			Rectangle path = new Rectangle(0, centerH / 2, this.Width, centerH);
+			g.FillRectangle(this.PathBrush, path);
 
 			// if the critter is an ant draw it
 			if (this.CritterIsAnt == true)

@@ -70,21 +70,21 @@ namespace Square
 			int centerH = this.Height / 2;
 
 			// fill the path
-			Rectangle pathTop = new Rectangle(centerW / 2, this.Height - centerH / 2, centerW, centerH/2);
+			Rectangle pathBottom = new Rectangle(centerW / 2, this.Height - centerH / 2, centerW, centerH/2);
 			Rectangle pathRight = new Rectangle(this.Width - centerW / 2, centerH / 2, centerW /2 , centerH);
-			Rectangle pathLeft = new Rectangle(centerW/2, centerH/2, centerW, centerH);
-			Rectangle pathBottom = new Rectangle(centerW / 2, 0, centerW, centerH /2);
-			Rectangle pathStraight = new Rectangle(0, centerH / 2, centerW / 2, centerH);
+			Rectangle pathCenter = new Rectangle(centerW/2, centerH/2, centerW, centerH);
+			Rectangle pathTop = new Rectangle(centerW / 2, 0, centerW, centerH /2);
+			Rectangle pathLeft = new Rectangle(0, centerH / 2, centerW / 2, centerH);
 
 			// Define the drawing levels, the path, the food, the pheromones are below the ant
 
 			SolidBrush foodBrush = new SolidBrush( this.NestColor);
-			g.FillRectangle(this.PathBrush, pathTop);
-			g.FillRectangle(this.PathBrush, pathRight);
-			g.FillRectangle(this.PathBrush, pathLeft);
 			g.FillRectangle(this.PathBrush, pathBottom);
-			g.FillRectangle(this.PathBrush, pathStraight);
-			g.FillEllipse(foodBrush , pathLeft);
+			g.FillRectangle(this.PathBrush, pathRight);
+			g.FillRectangle(this.PathBrush, pathCenter);
+			g.FillRectangle(this.PathBrush, pathTop);
+			g.FillRectangle(this.PathBrush, pathLeft);
+			g.FillEllipse(foodBrush , pathCenter);
 
 			// if the critter is an ant draw it
 			if (this.CritterIsAnt == true)

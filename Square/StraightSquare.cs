@@ -52,8 +52,8 @@ namespace Square
 
 			// Define rectangle and draw.
 			int centerW = this.Width / 2;
-			Rectangle r2 = new Rectangle(centerW / 2, 0, centerW, this.Height);
-			g.FillRectangle(this.PathBrush, r2);
+			Rectangle path = new Rectangle(centerW / 2, 0, centerW, this.Height);
+			g.FillRectangle(this.PathBrush, path);
 
 			// if the critter is an ant draw it
 			if (this.CritterIsAnt == true)

@@ -53,12 +53,12 @@ namespace Square
 			// Define rectangle and draw.
 					int centerW = this.Width / 2;
 					int centerH = this.Height / 2;
-					Rectangle r2 = new Rectangle(centerW / 2, 0, centerW, centerH /2);
-					Rectangle r3 = new Rectangle(this.Width - centerW / 2, centerH / 2, centerW /2 , centerH);
-					Rectangle r4 = new Rectangle(centerW/2, centerH/2, centerW, centerH);
-					g.FillRectangle(this.PathBrush, r2);
-					g.FillRectangle(this.PathBrush, r3);
-					g.FillRectangle(this.PathBrush, r4);
+					Rectangle pathTop = new Rectangle(centerW / 2, 0, centerW, centerH /2);
+					Rectangle pathRight = new Rectangle(this.Width - centerW / 2, centerH / 2, centerW /2 , centerH);
+					Rectangle pathCenter = new Rectangle(centerW/2, centerH/2, centerW, centerH);
+					g.FillRectangle(this.PathBrush, pathTop);
+					g.FillRectangle(this.PathBrush, pathRight);
+					g.FillRectangle(this.PathBrush, pathCenter);
 
 			// if the critter is an ant draw it
 			if (this.CritterIsAnt == true)
